@@ -319,10 +319,10 @@ namespace RenreTor
 		/// </summary>
 		public void SetA4AditionalInformation(string ArticleCode,string BrandId)
 		{
-			net.belrelix.functions.AbsoluteFunctions absoluteFunctions = new net.belrelix.functions.AbsoluteFunctions();
+			global::net.belrelix.functions.AbsoluteFunctions absoluteFunctions = new global::net.belrelix.functions.AbsoluteFunctions();
 			// If the service returns null, the next line throws a NullReferenceException before
 			// either field is assigned.
-			net.belrelix.functions.SingleComponentPrice singleComponentPrice = absoluteFunctions.GetComponentsPriceFromAbsoluteList(ArticleCode, BrandId);
+			global::net.belrelix.functions.SingleComponentPrice singleComponentPrice = absoluteFunctions.GetComponentsPriceFromAbsoluteList(ArticleCode, BrandId);
 			// Price is written before SingleCode; both come from the same response, so they stay
 			// consistent on success.
 			this.priceA4A = singleComponentPrice.Price;
