@@ -19,8 +19,8 @@ namespace RenreTor
 
         public void Dispose()
         {
-            // Dispose never throws. A failure while closing is swallowed, and in that case _client
-            // is not set to null.
+            // Dispose never throws. If closing fails, the client is aborted instead so that its
+            // channel is released, and in that case _client is not set to null.
             try
             {
                 _client.Close();
@@ -29,6 +29,7 @@ namespace RenreTor
 
             catch (Exception)
             {
+                _client?.Abort();
             }
         }
 
