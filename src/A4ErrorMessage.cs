@@ -8,9 +8,9 @@ namespace RenreTor
 
         public A4ErrorMessage(Exception ObjectError)
         {
-            // Prepends a carriage return (char 13) to the message. The field is static, so it is
+            // Prepends a carriage return to the message. The field is static, so it is
             // shared by all instances.
-            lerror = (((char)13).ToString() + ObjectError.Message);
+            lerror = "\r" + ObjectError.Message;
             // The constructor always throws, so new A4ErrorMessage(...) never yields an instance.
             throw new Exception(lerror);
         }
