@@ -4,7 +4,6 @@ namespace RenreTor.net.tecdoc.webservices {
     using System;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
-    using System.Xml.Serialization;  
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2102.0")]
     [System.SerializableAttribute()]

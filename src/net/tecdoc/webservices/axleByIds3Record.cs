@@ -36,7 +36,7 @@ namespace RenreTor.net.tecdoc.webservices {
             }
             set {
                 this.axleIdField = value;
-                if(value != 0l)
+                if(value != 0L)
                     this.axleIdSpecified = true;
             }
         }

@@ -21,7 +21,7 @@ namespace RenreTor.net.tecdoc.webservices {
             }
             set {
                 this.motorIdField = value;
-                if(value != 0l)
+                if(value != 0L)
                     this.motorIdSpecified = true;
             }
         }

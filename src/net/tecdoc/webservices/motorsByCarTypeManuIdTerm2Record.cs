@@ -95,7 +95,7 @@ namespace RenreTor.net.tecdoc.webservices {
             }
             set {
                 this.manuIdField = value;
-                if(value != 0l)
+                if(value != 0L)
                     this.manuIdSpecified = true;
             }
         }
@@ -141,7 +141,7 @@ namespace RenreTor.net.tecdoc.webservices {
             }
             set {
                 this.motorIdField = value;
-                if(value != 0l)
+                if(value != 0L)
                     this.motorIdSpecified = true;
             }
         }
